@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace XamDataChartToBeHosted
+{
+    public partial class App : Application
+    {
+    }
+}
